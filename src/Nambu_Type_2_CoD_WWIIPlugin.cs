@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using OtherLoader;
 using System.IO;
 using System.Reflection;
@@ -10,6 +11,8 @@ namespace Tortebex.Nambu_Type_2_CoD_WWII
     [BepInDependency("nrgill28.Sosig.OtherLoader")]
     public partial class Nambu_Type_2_CoD_WWIIPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from this plugin's own DLL location, so assets are looked up beside the
         /// DLL wherever the plugin folder is installed.
